@@ -208,9 +208,14 @@ namespace AxKYLIXSMSLib
         public int GetBatteryLevel() { return Ready() ? 100 : 0; }
         public int GetSignalLevel() { return Ready() ? 80 : 0; }
 
+        string Clock()
+        {
+            return (DateTime.Now + clockOffset).ToString(TimeFormat, CultureInfo.InvariantCulture);
+        }
+
         public string GetTime()
         {
-            return Detail((DateTime.Now + clockOffset).ToString(TimeFormat, CultureInfo.InvariantCulture));
+            return Detail(Clock());
         }
 
         public int SetTime(string time)
@@ -287,7 +292,7 @@ namespace AxKYLIXSMSLib
             int location = 1;
             while (Find(folder, location) != null)
                 location++;
-            Sms sms = new Sms { Folder = folder, Location = location, Status = status, Time = GetTime(), Number = number, ConcatenatedInfo = concatenatedInfo, Text = text };
+            Sms sms = new Sms { Folder = folder, Location = location, Status = status, Time = Clock(), Number = number, ConcatenatedInfo = concatenatedInfo, Text = text };
             messages.Add(sms);
             return sms;
         }
@@ -316,7 +321,7 @@ namespace AxKYLIXSMSLib
                 bool flash = 1 == IsFlashSMS;
                 Post(() =>
                 {
-                    Sms sms = flash ? new Sms { Time = GetTime() } : Store(1, 1, number, info, text);
+                    Sms sms = flash ? new Sms { Time = Clock() } : Store(1, 1, number, info, text);
                     if (NewSMSReceived != null)
                         NewSMSReceived(this, new _DKylixSMSEvents_NewSMSReceivedEvent(number, sms.Time, text, sms.Folder, sms.Location, coding, 1, info));
                     if (1 == AutoDeleteNewSMS)
