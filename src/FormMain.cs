@@ -148,9 +148,9 @@ namespace TestWinService
             // Checked.CompareTo(false) turns the box into the 0/1 integer the control takes: true
             // gives 1, false gives 0. The same form is used in every CheckedChanged handler below.
             axKylixSMS.RequestDeliveryReport = cbRequestReport.Checked.CompareTo(false);
-            axKylixSMS.SendInterval = int.Parse(txtSendInterval.Text);
-            axKylixSMS.SendRetryTimes = int.Parse(txtSendRetryTimes.Text);
-            axKylixSMS.SendTimeout = int.Parse(txtSendTimeout.Text);
+            txtSendInterval_TextChanged(sender, e);
+            txtSendRetryTimes_TextChanged(sender, e);
+            txtSendTimeout_TextChanged(sender, e);
 
             // Validity index 5 ("Max Time") is sent as 6.
             axKylixSMS.SMSValidity = cmbSMSValidity.SelectedIndex + 1;
@@ -305,19 +305,23 @@ namespace TestWinService
 
         private void txtSendTimeout_TextChanged(object sender, EventArgs e)
         {
-            // Each edit is pushed to the control at once. btnSendSMS_Click also sets this again
+            // Each edit that is a number is pushed to the control at once; while the box is empty
+            // or not a number the control keeps the last one. btnSendSMS_Click also sets this again
             // before sending.
-            axKylixSMS.SendTimeout = int.Parse(txtSendTimeout.Text);
+            if (int.TryParse(txtSendTimeout.Text, out int n))
+                axKylixSMS.SendTimeout = n;
         }
 
         private void txtSendInterval_TextChanged(object sender, EventArgs e)
         {
-            axKylixSMS.SendInterval = int.Parse(txtSendInterval.Text);
+            if (int.TryParse(txtSendInterval.Text, out int n))
+                axKylixSMS.SendInterval = n;
         }
 
         private void txtSendRetryTimes_TextChanged(object sender, EventArgs e)
         {
-            axKylixSMS.SendRetryTimes = int.Parse(txtSendRetryTimes.Text);
+            if (int.TryParse(txtSendRetryTimes.Text, out int n))
+                axKylixSMS.SendRetryTimes = n;
         }
 
         private void txtSMSText_TextChanged(object sender, EventArgs e)
@@ -352,6 +356,7 @@ namespace TestWinService
             {
                 axKylixSMS.ReplyUSSD(formUSSD.strUSSD);
             }
+            formUSSD.Dispose();
         }
 
         private void axKylixSMS_NewCall(object sender, AxKYLIXSMSLib._DKylixSMSEvents_NewCallEvent e)

@@ -208,6 +208,12 @@ namespace TestWinService.Tests
             Check("cbRequestReport", false);
             Assert.Equal(new[] { "\nSent successfully.     \n\nReference: 2" }, Click("btnSendSMS"));
 
+            // A cleared or mistyped timeout, interval or retry box does not stop the send.
+            Type("txtSendTimeout", "");
+            Type("txtSendInterval", "x");
+            Type("txtSendRetryTimes", "");
+            Assert.Equal(new[] { "\nSent successfully.     \n\nReference: 3" }, Click("btnSendSMS"));
+
             Type("txtSMSText", new string('a', 161));
             Assert.Equal(new[] { "Text too long for one message." }, Click("btnSendSMS"));
             Type("txtSMSNumber", "55-12");
