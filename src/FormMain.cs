@@ -265,8 +265,9 @@ namespace TestWinService
 
         private void btnDeleteSMS_Click(object sender, EventArgs e)
         {
-            // An empty location is replaced by "0" so that int.Parse gets a number.
-            if ("" == txtSMSLocation.Text)
+            // A location that is empty or not a number is replaced by "0" so that int.Parse gets a
+            // number.
+            if (!int.TryParse(txtSMSLocation.Text, out _))
                 txtSMSLocation.Text = "0";
             // Folder index + 1 matches the numbering used in GetSMSFolders.
             if (1 != axKylixSMS.DeleteSMS(cmbSMSFolder.SelectedIndex + 1, int.Parse(txtSMSLocation.Text)))

@@ -268,7 +268,7 @@ namespace TestWinService.Tests
         }
 
         [Fact]
-        public void DeleteRemovesTheMessageAndEmptyLocationSendsZero()
+        public void DeleteRemovesTheMessageAndEmptyOrMistypedLocationSendsZero()
         {
             Connect();
             Check("cbRequestReport", false);
@@ -280,6 +280,10 @@ namespace TestWinService.Tests
             Assert.Equal(new[] { "Sent|Sent  |1|1000||Bye" }, Rows());
 
             Type("txtSMSLocation", "");
+            Assert.Equal(new[] { "No message at that location." }, Click("btnDeleteSMS"));
+            Assert.Equal("0", Text("txtSMSLocation"));
+
+            Type("txtSMSLocation", "x");
             Assert.Equal(new[] { "No message at that location." }, Click("btnDeleteSMS"));
             Assert.Equal("0", Text("txtSMSLocation"));
         }
