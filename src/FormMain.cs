@@ -226,36 +226,36 @@ namespace TestWinService
 
         private void cbRejectIncomingCall_CheckedChanged(object sender, EventArgs e)
         {
-            axKylixSMS.RejectIncomingCall = cbRejectIncomingCall.Checked.CompareTo(false); ;
+            axKylixSMS.RejectIncomingCall = cbRejectIncomingCall.Checked.CompareTo(false);
         }
 
         private void cbIsConcatenatedSMS_CheckedChanged(object sender, EventArgs e)
         {
-            axKylixSMS.IsConcatenatedSMS = cbIsConcatenatedSMS.Checked.CompareTo(false); ;
+            axKylixSMS.IsConcatenatedSMS = cbIsConcatenatedSMS.Checked.CompareTo(false);
             // The count is redone after the flag is set, so lbSMSCoding reflects the new setting.
             txtSMSText_TextChanged(sender, e);
         }
 
         private void cbIsFlashSMS_CheckedChanged(object sender, EventArgs e)
         {
-            axKylixSMS.IsFlashSMS = cbIsFlashSMS.Checked.CompareTo(false); ;
+            axKylixSMS.IsFlashSMS = cbIsFlashSMS.Checked.CompareTo(false);
             // The count is redone after the flag is set, so lbSMSCoding reflects the new setting.
             txtSMSText_TextChanged(sender, e);
         }
 
         private void cbRequestReport_CheckedChanged(object sender, EventArgs e)
         {
-            axKylixSMS.RequestDeliveryReport = cbRequestReport.Checked.CompareTo(false); ;
+            axKylixSMS.RequestDeliveryReport = cbRequestReport.Checked.CompareTo(false);
         }
 
         private void cbAutoDeleteNewSMS_CheckedChanged(object sender, EventArgs e)
         {
-            axKylixSMS.AutoDeleteNewSMS = cbAutoDeleteNewSMS.Checked.CompareTo(false); ;
+            axKylixSMS.AutoDeleteNewSMS = cbAutoDeleteNewSMS.Checked.CompareTo(false);
         }
 
         private void cbAutoDeleteAllReport_CheckedChanged(object sender, EventArgs e)
         {
-            axKylixSMS.AutoDeleteAllReport = cbAutoDeleteAllReport.Checked.CompareTo(false); ;
+            axKylixSMS.AutoDeleteAllReport = cbAutoDeleteAllReport.Checked.CompareTo(false);
         }
 
         private void cmbSMSValidity_SelectedIndexChanged(object sender, EventArgs e)
