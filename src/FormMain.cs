@@ -110,8 +110,7 @@ namespace TestWinService
                 // Row i is the one just added, so Items[i] addresses it. Sub-items must be added
                 // in column order: Folder, Status, Location, Time, Number, Concatenated, Message.
                 lvSMSList.Items.Add((i + 1).ToString(), 0);
-                n = axKylixSMS.LastReadSMSFolder;
-                lvSMSList.Items[i].SubItems.Add(axKylixSMS.GetSMSFolderInfo(n));
+                lvSMSList.Items[i].SubItems.Add(axKylixSMS.GetSMSFolderInfo(axKylixSMS.LastReadSMSFolder));
 
                 switch (axKylixSMS.LastReadSMSStatus)
                 {
