@@ -264,12 +264,11 @@ namespace TestWinService
 
         private void btnDeleteSMS_Click(object sender, EventArgs e)
         {
-            // A location that is empty or not a number is replaced by "0" so that int.Parse gets a
-            // number.
-            if (!int.TryParse(txtSMSLocation.Text, out _))
+            // A location that is empty or not a number is sent as 0, and the box shows "0".
+            if (!int.TryParse(txtSMSLocation.Text, out int location))
                 txtSMSLocation.Text = "0";
             // Folder index + 1 matches the numbering used in GetSMSFolders.
-            if (1 != axKylixSMS.DeleteSMS(cmbSMSFolder.SelectedIndex + 1, int.Parse(txtSMSLocation.Text)))
+            if (1 != axKylixSMS.DeleteSMS(cmbSMSFolder.SelectedIndex + 1, location))
             {
                 axKylixSMS.GetLastError(1);
             }
